@@ -285,7 +285,7 @@ namespace TorriLio
                     // is reset for every item so a marker never leaks into the next row.
                     String valid = null;
                     // count is the zero-based position of the current property within the item, so
-                    // its column is count + 1. Position 8 is read as the labour time and position
+                    // its column is count + 1. Position 9 is read as the labour time and position
                     // 11 as the cost used for the percent. Reordering or adding public properties
                     // on CalculatedItem shifts both.
                     int count = 0;
@@ -347,7 +347,7 @@ namespace TorriLio
                         }
 
                         // fill the value for labor
-                        if (count == 8 && valid != null)
+                        if (count == 9 && valid != null)
                         {
                             if (valid == "MFGMullion")
                             {

@@ -13,9 +13,6 @@ using NCalc;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing.Chart;
 using OfficeOpenXml.Style;
-using Xceed.Words.NET;
-using Xceed.Document.NET;
-using TorriLio.Utils;
 using System.Web.Services;
 
 namespace TorriLio

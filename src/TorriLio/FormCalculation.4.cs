@@ -10,8 +10,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Management;
 using System.Globalization;
-using Xceed.Words.NET;
-using Xceed.Document.NET;
 
 namespace TorriLio
 {

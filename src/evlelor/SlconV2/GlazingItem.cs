@@ -1,4 +1,4 @@
-namespace evlelor.SlconV2 {
+namespace TorriLio.Tables {
   internal struct GlazingItem {
     // -- Properties ----------------------------------
     public string Desc2 { get; private set; }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace evlelor.SlconV2 {
+namespace TorriLio.Recipes {
   internal struct RecipeItem {
     // -- Properties ----------------------------------
     public string ProductCode { get; private set; }
