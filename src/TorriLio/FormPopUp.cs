@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -35,6 +36,16 @@ namespace TorriLio
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Regular, GraphicsUnit.Pixel);
+        }
+
+        /// <summary>
+        /// Each showing starts without a result, so closing it without buttonLoad is no choice
+        /// (Mono keeps the last showing's result otherwise).
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible) DialogResult = DialogResult.None;
+            base.OnVisibleChanged(e);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace TorriLio
         /// <summary>
         /// Each entry is "dealer;name;value"; see FormCalculation.GetRrVariable.
         /// </summary>
-        internal static IEnumerable<string> Variables { get; private set; } = new List<string>();
+        internal static IEnumerable<string> Variables { get; set; } = new List<string>();
 
         /// <summary>
         /// The name logged in, stored with each calculation.

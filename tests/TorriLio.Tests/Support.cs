@@ -20,27 +20,26 @@ namespace TorriLio.Tests
         /// <summary>
         /// Runs act on the next modal dialog (a selection dialog or a message box) once it shows.
         /// </summary>
-        internal static void OnNextDialog(Action<Form> act)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
-                timer.Dispose();
-                act(dialog);
-            };
-            timer.Start();
-        }
-
         /// <summary>
-        /// Clicks button and answers the dialog it shows with act; returns the dialog's title.
+        /// Clicks button and answers the modal dialog it shows (a selection dialog or a message
+        /// box) with act; returns the dialog's title, or null when it showed none.
         /// </summary>
         internal static string ClickThroughDialog(Button button, Action<Form> act)
         {
             string title = null;
-            OnNextDialog(dialog => { title = dialog.Text; act(dialog); });
-            button.PerformClick();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    title = dialog.Text;
+                    act(dialog);
+                };
+                timer.Start();
+                button.PerformClick();
+            }
             return title;
         }
 
