@@ -8,26 +8,28 @@ namespace TorriLio
     /// A text box for a number: the typed text is read as a number kept within Min..Max (the last
     /// value while it is no number), and leaving the box shows that number.
     /// </summary>
-    public class InputDouble : TextBox
+    public abstract class InputNumber<T> : TextBox where T : struct, IComparable<T>
     {
-        private double lastValue;
+        private T lastValue;
 
-        public double Min { get; set; }
-        public double Max { get; set; }
+        public T Min { get; set; }
+        public T Max { get; set; }
 
-        public double Value
+        public T Value
         {
             get
             {
-                if (double.TryParse(Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double typed)) lastValue = Math.Max(Min, Math.Min(Max, typed));
+                if (TryParse(Text, out T typed)) lastValue = typed.CompareTo(Min) < 0 ? Min : typed.CompareTo(Max) > 0 ? Max : typed;
                 return lastValue;
             }
             set
             {
                 lastValue = value;
-                Text = value.ToString(CultureInfo.InvariantCulture);
+                Text = Convert.ToString(value, CultureInfo.InvariantCulture);
             }
         }
+
+        protected abstract bool TryParse(string text, out T typed);
 
         protected override void OnValidated(EventArgs e)
         {
@@ -36,34 +38,13 @@ namespace TorriLio
         }
     }
 
-    /// <summary>
-    /// InputDouble for whole numbers.
-    /// </summary>
-    public class InputInt : TextBox
+    public class InputDouble : InputNumber<double>
     {
-        private int lastValue;
+        protected override bool TryParse(string text, out double typed) => double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out typed);
+    }
 
-        public int Min { get; set; }
-        public int Max { get; set; }
-
-        public int Value
-        {
-            get
-            {
-                if (int.TryParse(Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int typed)) lastValue = Math.Max(Min, Math.Min(Max, typed));
-                return lastValue;
-            }
-            set
-            {
-                lastValue = value;
-                Text = value.ToString(CultureInfo.InvariantCulture);
-            }
-        }
-
-        protected override void OnValidated(EventArgs e)
-        {
-            Value = Value;
-            base.OnValidated(e);
-        }
+    public class InputInt : InputNumber<int>
+    {
+        protected override bool TryParse(string text, out int typed) => int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out typed);
     }
 }
