@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 
 namespace TorriLio
@@ -42,6 +43,7 @@ namespace TorriLio
 
         private void FormCalculation_Load(object sender, EventArgs e)
         {
+            Directory.CreateDirectory(ReportsFolder);
             FillComboboxes();
             inputCalculationType.SelectedItem = "RRG75";
             UpdateInputs();

@@ -153,7 +153,6 @@ namespace TorriLio
             }
 
             inputRevision.Value = cp.Revision;
-            Directory.CreateDirectory(ReportsFolder);
             string fileName = Path.Combine(ReportsFolder, cp.ProjectCode + "_R" + cp.Revision.ToString(CultureInfo.InvariantCulture));
             using (FileStream stream = File.Create(fileName + ".rr"))
             {
@@ -166,7 +165,6 @@ namespace TorriLio
 
         private void buttonOpenFolder_Click(object sender, EventArgs e)
         {
-            Directory.CreateDirectory(ReportsFolder);
             Process.Start(ReportsFolder);
         }
 

@@ -73,19 +73,35 @@ namespace TorriLio.Tests
         }
 
         [Fact]
-        public void AFileThatIsNoCalculation_IsLeftOutOfTheList_AndClosingTheListChangesNothing()
+        public void OnANewMachine_ImportListsNothing_ThenLeavesOutAFileThatIsNoCalculation_AndClosingTheListChangesNothing()
         {
-            Directory.CreateDirectory(Ui.ReportsFolder);
-            File.WriteAllText(Path.Combine(Ui.ReportsFolder, Junk + "_R1.rr"), "not a calculation");
-            FormCalculation form = Ui.Login("alice");
-            Dictionary<string, string> before = Shown(form);
-            string[] listed = null;
+            string kept = Ui.ReportsFolder + ".kept";
+            if (Directory.Exists(Ui.ReportsFolder)) Directory.Move(Ui.ReportsFolder, kept);
+            try
+            {
+                FormCalculation form = Ui.Login("alice");
+                Dictionary<string, string> before = Shown(form);
+                string[] listed = null;
 
-            Ui.ClickThroughDialog(Ui.Find<Button>(form, "buttonImport"), dialog => { listed = Ui.Column(dialog, "FileName"); dialog.Close(); });
+                Ui.ClickThroughDialog(Ui.Find<Button>(form, "buttonImport"), dialog => { listed = Ui.Column(dialog, "FileName"); dialog.Close(); });
+                Assert.Empty(listed);
+                Assert.True(Ui.Find<Button>(form, "buttonImport").Enabled);
 
-            Assert.DoesNotContain(Junk + "_R1", listed);
-            Assert.Equal(before, Shown(form));
-            Assert.True(Ui.Find<Button>(form, "buttonSave").Enabled);
+                File.WriteAllText(Path.Combine(Ui.ReportsFolder, Junk + "_R1.rr"), "not a calculation");
+                Ui.ClickThroughDialog(Ui.Find<Button>(form, "buttonImport"), dialog => { listed = Ui.Column(dialog, "FileName"); dialog.Close(); });
+
+                Assert.DoesNotContain(Junk + "_R1", listed);
+                Assert.Equal(before, Shown(form));
+                Assert.True(Ui.Find<Button>(form, "buttonSave").Enabled);
+            }
+            finally
+            {
+                if (Directory.Exists(kept))
+                {
+                    if (Directory.Exists(Ui.ReportsFolder)) Directory.Delete(Ui.ReportsFolder, true);
+                    Directory.Move(kept, Ui.ReportsFolder);
+                }
+            }
         }
     }
 }
