@@ -138,7 +138,7 @@ namespace TorriLio
 
                 // Derived from the same angle A as the row above, so the two rows always describe
                 // one angle.
-                worksheet.Cells[rowIndexFirst, colIndexFirst + 1].Value = RadianToPercent(DegreeToRadian(cp.A));
+                worksheet.Cells[rowIndexFirst, colIndexFirst + 1].Value = RadianToPercent(ToRad(cp.A));
                 SetStyleGray(worksheet.Cells[rowIndexFirst, colIndexFirst + 1]);
                 SetStyleNumber(worksheet.Cells[rowIndexFirst, colIndexFirst + 1]);
                 rowIndexFirst++;

@@ -213,8 +213,6 @@ namespace TorriLio
             CenterToScreen();
         }
 
-        private double DegreeToRadian(double angle) => ToRad(angle);
-
         private double RadianToPercent(double angle) => Math.Tan(angle) * 100;// % value
     }
 }
