@@ -15,9 +15,9 @@ namespace TorriLio
     public partial class FormCalculation : Form
     {
         /// <summary>
-        /// Shows setTable in the shared PopUpForm like the selectors of FormCalculation.4.cs, its
-        /// first column (the code) hidden. Returns the chosen row, or null when the dialog closes
-        /// without OK.
+        /// Shows setTable in the shared PopUpForm like the selectors of
+        /// FormCalculation.ClickFunctions.cs, its first column (the code) hidden. Returns the chosen
+        /// row, or null when the dialog closes without OK.
         /// </summary>
         private DataGridViewRow SelectInPopUp(string title, DataTable setTable)
         {
