@@ -182,49 +182,49 @@ namespace TorriLio
                 else { productCodeObj = materials.DB.Where(x => x.ProductCode == recipeItem.ProductCode).ToList()[0]; }
 
                 //Calculate
-                NCalc.Expression[] tempDic = new NCalc.Expression[3];
+                NCalc.Expression[] expressions = new NCalc.Expression[3];
 
                 // The three formulas share one parameter set, and the fee is their product. For
                 // example, 12 × 3.5 × 1.1 = 46.2.
-                tempDic[0] = new NCalc.Expression(recipeItem.FormulaUnitPrice);
-                tempDic[1] = new NCalc.Expression(recipeItem.FormulaUnitLengthOrCount);
-                tempDic[2] = new NCalc.Expression(recipeItem.FormulaCoefficients);
+                expressions[0] = new NCalc.Expression(recipeItem.FormulaUnitPrice);
+                expressions[1] = new NCalc.Expression(recipeItem.FormulaUnitLengthOrCount);
+                expressions[2] = new NCalc.Expression(recipeItem.FormulaCoefficients);
 
-                foreach (NCalc.Expression exrpession in tempDic)
+                foreach (NCalc.Expression expression in expressions)
                 {
                     // RecipePrice is the current item's price. The aluminum and glazing prices are
                     // exposed so any formula can refer to the selected ones.
-                    exrpession.Parameters["RecipePrice"] = productCodeObj.RecipePrice;
-                    exrpession.Parameters["AluminumUnitPrice"] = idAluminum.RecipePrice;
-                    exrpession.Parameters["GlazingUnitPrice"] = idGlazing.RecipePrice;
-                    exrpession.Parameters["Width"] = cp.Width;
-                    exrpession.Parameters["Span"] = cp.Span;
-                    exrpession.Parameters["E"] = cp.E;
-                    exrpession.Parameters["MotorCount"] = cp.MotorCount;
-                    exrpession.Parameters["BayCount"] = cp.BayCount;
-                    exrpession.Parameters["MullionLength"] = cp.MullionLength;
-                    exrpession.Parameters["WastageCoefForProfiles"] = cp.CustomFactors.WastageCoefForProfiles;
-                    exrpession.Parameters["WastageCoefForGlazings"] = cp.CustomFactors.WastageCoefForGlazings;
-                    exrpession.Parameters["WastageCoefForSealsAndTapes"] = cp.CustomFactors.WastageCoefForSealsAndTapes;
-                    exrpession.Parameters["ManHourCost"] = cp.CustomFactors.ManHourCost;
-                    exrpession.Parameters["FactoryHourCost"] = cp.CustomFactors.FactoryHourCost;
-                    exrpession.Parameters["MfgTimeMullion"] = cp.CustomFactors.MfgTimeMullion;
-                    exrpession.Parameters["MfgTimeFrame"] = cp.CustomFactors.MfgTimeFrame;
-                    exrpession.Parameters["MfgTimeGlazing"] = cp.CustomFactors.MfgTimeGlazing;
-                    exrpession.Parameters["MfgTime4"] = cp.CustomFactors.MfgTime4;
-                    exrpession.Parameters["MfgTime5"] = cp.CustomFactors.MfgTime5;
-                    exrpession.Parameters["GeneralOverheadCoef"] = cp.CustomFactors.GeneralOverheadCoef;
-                    exrpession.Parameters["ListPriceCoef"] = cp.CustomFactors.ListPriceCoef;
+                    expression.Parameters["RecipePrice"] = productCodeObj.RecipePrice;
+                    expression.Parameters["AluminumUnitPrice"] = idAluminum.RecipePrice;
+                    expression.Parameters["GlazingUnitPrice"] = idGlazing.RecipePrice;
+                    expression.Parameters["Width"] = cp.Width;
+                    expression.Parameters["Span"] = cp.Span;
+                    expression.Parameters["E"] = cp.E;
+                    expression.Parameters["MotorCount"] = cp.MotorCount;
+                    expression.Parameters["BayCount"] = cp.BayCount;
+                    expression.Parameters["MullionLength"] = cp.MullionLength;
+                    expression.Parameters["WastageCoefForProfiles"] = cp.CustomFactors.WastageCoefForProfiles;
+                    expression.Parameters["WastageCoefForGlazings"] = cp.CustomFactors.WastageCoefForGlazings;
+                    expression.Parameters["WastageCoefForSealsAndTapes"] = cp.CustomFactors.WastageCoefForSealsAndTapes;
+                    expression.Parameters["ManHourCost"] = cp.CustomFactors.ManHourCost;
+                    expression.Parameters["FactoryHourCost"] = cp.CustomFactors.FactoryHourCost;
+                    expression.Parameters["MfgTimeMullion"] = cp.CustomFactors.MfgTimeMullion;
+                    expression.Parameters["MfgTimeFrame"] = cp.CustomFactors.MfgTimeFrame;
+                    expression.Parameters["MfgTimeGlazing"] = cp.CustomFactors.MfgTimeGlazing;
+                    expression.Parameters["MfgTime4"] = cp.CustomFactors.MfgTime4;
+                    expression.Parameters["MfgTime5"] = cp.CustomFactors.MfgTime5;
+                    expression.Parameters["GeneralOverheadCoef"] = cp.CustomFactors.GeneralOverheadCoef;
+                    expression.Parameters["ListPriceCoef"] = cp.CustomFactors.ListPriceCoef;
 
                     // Flags are passed as 1 or 0 so that a formula can multiply a term by them to
                     // switch it on or off.
-                    if (motorType == "tubular") exrpession.Parameters["Tubular"] = 1; else exrpession.Parameters["Tubular"] = 0;
-                    if (cp.ExcludeMotorControlPanel) exrpession.Parameters["ExcludeControlPanel"] = 1; else exrpession.Parameters["ExcludeControlPanel"] = 0;
+                    if (motorType == "tubular") expression.Parameters["Tubular"] = 1; else expression.Parameters["Tubular"] = 0;
+                    if (cp.ExcludeMotorControlPanel) expression.Parameters["ExcludeControlPanel"] = 1; else expression.Parameters["ExcludeControlPanel"] = 0;
                 }
 
-                var unitPrice = Convert.ToDouble(tempDic[0].Evaluate());
-                var unitLengthOrCount = Convert.ToDouble(tempDic[1].Evaluate());
-                var coefficients = Convert.ToDouble(tempDic[2].Evaluate());
+                var unitPrice = Convert.ToDouble(expressions[0].Evaluate());
+                var unitLengthOrCount = Convert.ToDouble(expressions[1].Evaluate());
+                var coefficients = Convert.ToDouble(expressions[2].Evaluate());
                 double calculatedFee = 0;
 
                 //####################################################################
@@ -409,12 +409,12 @@ namespace TorriLio
                 // bays. For example, a 5.099 m length on RRG75 gives 3 / 4 × 5.099 = 3.82 m, which
                 // is under 4.8384. The comparison is strict, so a value equal to the limit is
                 // rejected.
-                var travelDuration = ((double)movingPanelCount) / ((double)movingBayCount) * travelDistance;
+                var movingTravelDistance = ((double)movingPanelCount) / ((double)movingBayCount) * travelDistance;
                 var allowedTravelDistanceLimit = 4.8384;
                 bool isTravelDistanceOk = false;
                 Console.WriteLine("checking travel distance");
-                if (travelDuration < allowedTravelDistanceLimit) isTravelDistanceOk = true;
-                Console.WriteLine("travelDistance = " + travelDuration.ToString(CultureInfo.InvariantCulture) + " m");
+                if (movingTravelDistance < allowedTravelDistanceLimit) isTravelDistanceOk = true;
+                Console.WriteLine("travelDistance = " + movingTravelDistance.ToString(CultureInfo.InvariantCulture) + " m");
                 Console.WriteLine("allowedTravelDistanceLimit = " + allowedTravelDistanceLimit.ToString(CultureInfo.InvariantCulture) + " m");
                 Console.WriteLine("isTravelDistanceOk = " + isTravelDistanceOk.ToString(CultureInfo.InvariantCulture));
                 if (!isTravelDistanceOk)
@@ -590,7 +590,7 @@ namespace TorriLio
             double motorsRadius = 0.0551;
             // Same drive formula as the static check, but it uses nominal torque, because this
             // runs for tubular motors while the panels are already moving.
-            double calcStaticFriction = ((motorsForceSsr * motorsReductionRatio) / motorsRadius) / aMt;
+            double calcDynamicFriction = ((motorsForceSsr * motorsReductionRatio) / motorsRadius) / aMt;
 
             // The friction coefficients here are lower than in the static check (0.35/0.28/0.25
             // against 0.39/0.31/0.28). The row structure is otherwise identical.
@@ -598,9 +598,9 @@ namespace TorriLio
             double frameForce2 = aBr * 9.81 * 2 * Math.Sin(aAngleRadian) + aBr * 9.81 * 2 * Math.Cos(aAngleRadian) * e0080;
             double frameForce3 = aBr * 9.81 * 3 * Math.Sin(aAngleRadian) + aBr * 9.81 * 3 * Math.Cos(aAngleRadian) * e0150;
 
-            double motorsForce1 = calcStaticFriction;
-            double motorsForce2 = calcStaticFriction;
-            double motorsForce3 = calcStaticFriction;
+            double motorsForce1 = calcDynamicFriction;
+            double motorsForce2 = calcDynamicFriction;
+            double motorsForce3 = calcDynamicFriction;
 
             bool calcResult1 = false;
             bool calcResult2 = false;

@@ -233,8 +233,8 @@ namespace TorriLio
                         // Area per panel in m²: diagonal × width / 1000, divided across all
                         // panels. For example, 5 m × 6000 mm over 12 panels gives 2.5 m². The
                         // checks multiply frameMass by 9.81, so they treat it as kilograms.
-                        double onePanelarea = ((double)spanE * (double)inputWidth.Value / 1000.0) / movingPanelCount;
-                        double frameMass = GlazingUnitWeight * onePanelarea;
+                        double onePanelArea = ((double)spanE * (double)inputWidth.Value / 1000.0) / movingPanelCount;
+                        double frameMass = GlazingUnitWeight * onePanelArea;
 
                         double motorsForce = 0.0, forceRequired = 0.0;
                         int row2 = 0;
@@ -311,8 +311,8 @@ namespace TorriLio
 
                         int movingPanelCount = (int)inputBayCount.Value * onePanelBayCount;
 
-                        double onePanelarea = ((double)spanE * (double)inputWidth.Value/1000.0) / movingPanelCount;
-                        double frameMass = GlazingUnitWeight * onePanelarea;
+                        double onePanelArea = ((double)spanE * (double)inputWidth.Value/1000.0) / movingPanelCount;
+                        double frameMass = GlazingUnitWeight * onePanelArea;
 
                         double motorsForce = 0.0, forceRequired = 0.0;
                         int row2 = 0;
@@ -390,7 +390,7 @@ namespace TorriLio
         /// </summary>
         bool CheckStaticFriction(double maxBaysPerMotor, double frameMass, int movingPanelCount, double span, double e, double startingTorque, double reductionRatio, out double motorsForce, out double forceRequired, out int row)
         {
-            double onePaneleWeight = frameMass;
+            double onePanelWeight = frameMass;
             double oneMotorPanelCount = maxBaysPerMotor;
             double alpha = Math.Atan(e / span);
             double friction1 = 0.39;
@@ -399,21 +399,21 @@ namespace TorriLio
 
             // Force available per bay is torque × reductionRatio / 0.0551 / bays on that motor.
             // For example, 10 Nm, ratio 1 and 2 bays give about 90.7 N.
-            double tubularMotorAllowedForce = startingTorque * reductionRatio / 0.0551 / oneMotorPanelCount;
+            double motorAllowedForce = startingTorque * reductionRatio / 0.0551 / oneMotorPanelCount;
 
             // Example: a 50 kg panel on a pitch with e/span = 0.75 (sin 0.6, cos 0.8) and μ = 0.39
             // needs 50 × 9.81 × (0.6 + 0.312) ≈ 447.3 N for one panel.
-            double sliding1total = onePaneleWeight * 9.81 * 1.0 * Math.Sin(alpha) + onePaneleWeight * 9.81 * 1.0 * Math.Cos(alpha) * friction1;
-            double sliding2total = onePaneleWeight * 9.81 * 2.0 * Math.Sin(alpha) + onePaneleWeight * 9.81 * 2.0 * Math.Cos(alpha) * friction2;
-            double sliding3total = onePaneleWeight * 9.81 * 3.0 * Math.Sin(alpha) + onePaneleWeight * 9.81 * 3.0 * Math.Cos(alpha) * friction3;
+            double sliding1total = onePanelWeight * 9.81 * 1.0 * Math.Sin(alpha) + onePanelWeight * 9.81 * 1.0 * Math.Cos(alpha) * friction1;
+            double sliding2total = onePanelWeight * 9.81 * 2.0 * Math.Sin(alpha) + onePanelWeight * 9.81 * 2.0 * Math.Cos(alpha) * friction2;
+            double sliding3total = onePanelWeight * 9.81 * 3.0 * Math.Sin(alpha) + onePanelWeight * 9.81 * 3.0 * Math.Cos(alpha) * friction3;
 
-            double motorsForceTotal1 = tubularMotorAllowedForce;
-            double motorsForceTotal2 = tubularMotorAllowedForce;
-            double motorsForceTotal3 = tubularMotorAllowedForce;
+            double motorsForceTotal1 = motorAllowedForce;
+            double motorsForceTotal2 = motorAllowedForce;
+            double motorsForceTotal3 = motorAllowedForce;
 
-            bool CondAna1 = false;
-            bool CondAna2 = false;
-            bool CondAna3 = false;
+            bool calcResult1 = false;
+            bool calcResult2 = false;
+            bool calcResult3 = false;
 
             // Rows are checked in order 1, 2, 3 and the first row that fails returns false. On
             // failure the out values describe that failing row; on success they describe the last
@@ -421,11 +421,11 @@ namespace TorriLio
             // the n = 3 load is always the largest, so the highest row checked decides the result.
             if (movingPanelCount == 3)
             {
-                CondAna1 = motorsForceTotal1 > sliding1total;
-                CondAna2 = motorsForceTotal2 > sliding2total;
-                CondAna3 = motorsForceTotal3 > sliding3total;
+                calcResult1 = motorsForceTotal1 > sliding1total;
+                calcResult2 = motorsForceTotal2 > sliding2total;
+                calcResult3 = motorsForceTotal3 > sliding3total;
 
-                if (CondAna1)
+                if (calcResult1)
                 {
                     motorsForce = motorsForceTotal1;
                     forceRequired = sliding1total;
@@ -438,7 +438,7 @@ namespace TorriLio
                     row = 1;
                     return false;
                 }
-                if (CondAna2)
+                if (calcResult2)
                 {
                     motorsForce = motorsForceTotal2;
                     forceRequired = sliding2total;
@@ -451,7 +451,7 @@ namespace TorriLio
                     row = 2;
                     return false;
                 }
-                if (CondAna3)
+                if (calcResult3)
                 {
                     motorsForce = motorsForceTotal3;
                     forceRequired = sliding3total;
@@ -465,14 +465,14 @@ namespace TorriLio
                     return false;
                 }
 
-                if (CondAna1 && CondAna2 && CondAna3) return true;
+                if (calcResult1 && calcResult2 && calcResult3) return true;
             }
             if (movingPanelCount == 2)
             {
-                CondAna1 = motorsForceTotal1 > sliding1total;
-                CondAna2 = motorsForceTotal2 > sliding2total;
+                calcResult1 = motorsForceTotal1 > sliding1total;
+                calcResult2 = motorsForceTotal2 > sliding2total;
 
-                if (CondAna1)
+                if (calcResult1)
                 {
                     motorsForce = motorsForceTotal1;
                     forceRequired = sliding1total;
@@ -485,7 +485,7 @@ namespace TorriLio
                     row = 1;
                     return false;
                 }
-                if (CondAna2)
+                if (calcResult2)
                 {
                     motorsForce = motorsForceTotal2;
                     forceRequired = sliding2total;
@@ -499,13 +499,13 @@ namespace TorriLio
                     return false;
                 }
 
-                if (CondAna1 && CondAna2) return true;
+                if (calcResult1 && calcResult2) return true;
             }
             if (movingPanelCount == 1)
             {
-                CondAna1 = motorsForceTotal1 > sliding1total;
+                calcResult1 = motorsForceTotal1 > sliding1total;
 
-                if (CondAna1)
+                if (calcResult1)
                 {
                     motorsForce = motorsForceTotal1;
                     forceRequired = sliding1total;
@@ -519,7 +519,7 @@ namespace TorriLio
                     return false;
                 }
 
-                if (CondAna1) return true;
+                if (calcResult1) return true;
             }
 
             // Only a movingPanelCount of 1, 2 or 3 is handled. Any other value, such as the
@@ -537,7 +537,7 @@ namespace TorriLio
         /// </summary>
         bool CheckDynamicFriction(double maxBaysPerMotor, double frameMass, int movingPanelCount, double span, double e, double nominalTorque, double reductionRatio, out double motorsForce, out double forceRequired, out int row)
         {
-            double onePaneleWeight = frameMass;
+            double onePanelWeight = frameMass;
             double oneMotorPanelCount = maxBaysPerMotor;
             double alpha = Math.Atan(e / span);
             double friction1 = 0.35;
@@ -546,27 +546,27 @@ namespace TorriLio
 
             // Example: 10 Nm, ratio 1 and 2 bays give about 90.7 N. With μ = 0.35, a 50 kg panel
             // at sin 0.6 / cos 0.8 needs about 431.6 N for one panel.
-            double tubularMotorAllowedForce = nominalTorque * reductionRatio / 0.0551 / oneMotorPanelCount;
+            double motorAllowedForce = nominalTorque * reductionRatio / 0.0551 / oneMotorPanelCount;
 
-            double sliding1total = onePaneleWeight * 9.81 * 1.0 * Math.Sin(alpha) + onePaneleWeight * 9.81 * 1.0 * Math.Cos(alpha) * friction1;
-            double sliding2total = onePaneleWeight * 9.81 * 2.0 * Math.Sin(alpha) + onePaneleWeight * 9.81 * 2.0 * Math.Cos(alpha) * friction2;
-            double sliding3total = onePaneleWeight * 9.81 * 3.0 * Math.Sin(alpha) + onePaneleWeight * 9.81 * 3.0 * Math.Cos(alpha) * friction3;
+            double sliding1total = onePanelWeight * 9.81 * 1.0 * Math.Sin(alpha) + onePanelWeight * 9.81 * 1.0 * Math.Cos(alpha) * friction1;
+            double sliding2total = onePanelWeight * 9.81 * 2.0 * Math.Sin(alpha) + onePanelWeight * 9.81 * 2.0 * Math.Cos(alpha) * friction2;
+            double sliding3total = onePanelWeight * 9.81 * 3.0 * Math.Sin(alpha) + onePanelWeight * 9.81 * 3.0 * Math.Cos(alpha) * friction3;
 
-            double motorsForceTotal1 = tubularMotorAllowedForce;
-            double motorsForceTotal2 = tubularMotorAllowedForce;
-            double motorsForceTotal3 = tubularMotorAllowedForce;
+            double motorsForceTotal1 = motorAllowedForce;
+            double motorsForceTotal2 = motorAllowedForce;
+            double motorsForceTotal3 = motorAllowedForce;
 
-            bool CondAna1 = false;
-            bool CondAna2 = false;
-            bool CondAna3 = false;
+            bool calcResult1 = false;
+            bool calcResult2 = false;
+            bool calcResult3 = false;
 
             if (movingPanelCount == 3)
             {
-                CondAna1 = motorsForceTotal1 > sliding1total;
-                CondAna2 = motorsForceTotal2 > sliding2total;
-                CondAna3 = motorsForceTotal3 > sliding3total;
+                calcResult1 = motorsForceTotal1 > sliding1total;
+                calcResult2 = motorsForceTotal2 > sliding2total;
+                calcResult3 = motorsForceTotal3 > sliding3total;
 
-                if (CondAna1)
+                if (calcResult1)
                 {
                     motorsForce = motorsForceTotal1;
                     forceRequired = sliding1total;
@@ -579,7 +579,7 @@ namespace TorriLio
                     row = 1;
                     return false;
                 }
-                if (CondAna2)
+                if (calcResult2)
                 {
                     motorsForce = motorsForceTotal2;
                     forceRequired = sliding2total;
@@ -592,7 +592,7 @@ namespace TorriLio
                     row = 2;
                     return false;
                 }
-                if (CondAna3)
+                if (calcResult3)
                 {
                     motorsForce = motorsForceTotal3;
                     forceRequired = sliding3total;
@@ -606,14 +606,14 @@ namespace TorriLio
                     return false;
                 }
 
-                if (CondAna1 && CondAna2 && CondAna3) return true;
+                if (calcResult1 && calcResult2 && calcResult3) return true;
             }
             if (movingPanelCount == 2)
             {
-                CondAna1 = motorsForceTotal1 > sliding1total;
-                CondAna2 = motorsForceTotal2 > sliding2total;
+                calcResult1 = motorsForceTotal1 > sliding1total;
+                calcResult2 = motorsForceTotal2 > sliding2total;
 
-                if (CondAna1)
+                if (calcResult1)
                 {
                     motorsForce = motorsForceTotal1;
                     forceRequired = sliding1total;
@@ -626,7 +626,7 @@ namespace TorriLio
                     row = 1;
                     return false;
                 }
-                if (CondAna2)
+                if (calcResult2)
                 {
                     motorsForce = motorsForceTotal2;
                     forceRequired = sliding2total;
@@ -640,13 +640,13 @@ namespace TorriLio
                     return false;
                 }
 
-                if (CondAna1 && CondAna2) return true;
+                if (calcResult1 && calcResult2) return true;
             }
             if (movingPanelCount == 1)
             {
-                CondAna1 = motorsForceTotal1 > sliding1total;
+                calcResult1 = motorsForceTotal1 > sliding1total;
 
-                if (CondAna1)
+                if (calcResult1)
                 {
                     motorsForce = motorsForceTotal1;
                     forceRequired = sliding1total;
@@ -660,7 +660,7 @@ namespace TorriLio
                     return false;
                 }
 
-                if (CondAna1) return true;
+                if (calcResult1) return true;
             }
 
             motorsForce = motorsForceTotal3;
@@ -794,12 +794,12 @@ namespace TorriLio
         {
             try
             {
-                List<string> keyValuePair = Program.Variables.ToList();
-                for (int i = 0; i < keyValuePair.Count; i++)
+                List<string> variables = Program.Variables.ToList();
+                for (int i = 0; i < variables.Count; i++)
                 {
-                    string[] temp = keyValuePair[i].Split(';');
-                    if (temp[0] == dealer && temp[1] == name)
-                        return temp[2];
+                    string[] fields = variables[i].Split(';');
+                    if (fields[0] == dealer && fields[1] == name)
+                        return fields[2];
 
                 }
 

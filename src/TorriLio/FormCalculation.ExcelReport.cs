@@ -279,11 +279,11 @@ namespace TorriLio
                 rowIndexSecond++;
 
                 // write the body
-                foreach (var contender in cp.CalculatedItems)
+                foreach (var calculatedItem in cp.CalculatedItems)
                 {
-                    // valid holds the labour marker seen in an earlier property of this item. It
-                    // is reset for every item so a marker never leaks into the next row.
-                    String valid = null;
+                    // laborMarker holds the labour marker seen in an earlier property of this item.
+                    // It is reset for every item so a marker never leaks into the next row.
+                    String laborMarker = null;
                     // count is the zero-based position of the current property within the item, so
                     // its column is count + 1. Position 9 is read as the labour time and position
                     // 11 as the cost used for the percent. Reordering or adding public properties
@@ -291,102 +291,102 @@ namespace TorriLio
                     int count = 0;
                     colIndexSecond = 1;
 
-                    foreach (var prop in contender.GetType().GetProperties())
+                    foreach (var prop in calculatedItem.GetType().GetProperties())
                     {
                         // write additional info for labor
-                        if (prop.GetValue(contender, null) as String == "MFGMullion")
+                        if (prop.GetValue(calculatedItem, null) as String == "MFGMullion")
                         {
                             // Each marker owns a fixed row in columns 10-11. If several items
                             // carry the same marker, the last one wins. These cells share rows 1-6
                             // with the top blocks, so the options block must stay left of column
                             // 10.
                             worksheet.Cells[1, 10].Value = "mullion mfg time";
-                            valid = "MFGMullion";
+                            laborMarker = "MFGMullion";
 
                             SetStyleYellow(worksheet.Cells[1, 10]);
                         }
 
-                        if (prop.GetValue(contender, null) as String == "MFGFrame")
+                        if (prop.GetValue(calculatedItem, null) as String == "MFGFrame")
                         {
                             worksheet.Cells[2, 10].Value = "frame mfg time";
-                            valid = "MFGFrame";
+                            laborMarker = "MFGFrame";
 
                             SetStyleYellow(worksheet.Cells[2, 10]);
                         }
 
-                        if (prop.GetValue(contender, null) as String == "MFGGlazing")
+                        if (prop.GetValue(calculatedItem, null) as String == "MFGGlazing")
                         {
                             worksheet.Cells[3, 10].Value = "glazing mfg time";
-                            valid = "MFGGlazing";
+                            laborMarker = "MFGGlazing";
 
                             SetStyleYellow(worksheet.Cells[3, 10]);
                         }
 
-                        if (prop.GetValue(contender, null) as String == "MFG4")
+                        if (prop.GetValue(calculatedItem, null) as String == "MFG4")
                         {
                             worksheet.Cells[4, 10].Value = "mfg4 time";
-                            valid = "MFG4";
+                            laborMarker = "MFG4";
 
                             SetStyleYellow(worksheet.Cells[4, 10]);
                         }
 
-                        if (prop.GetValue(contender, null) as String == "MFG5")
+                        if (prop.GetValue(calculatedItem, null) as String == "MFG5")
                         {
                             worksheet.Cells[5, 10].Value = "mfg5 time";
-                            valid = "MFG5";
+                            laborMarker = "MFG5";
 
                             SetStyleYellow(worksheet.Cells[5, 10]);
                         }
 
-                        if (prop.GetValue(contender, null) as String == "MFGMiscLabor")
+                        if (prop.GetValue(calculatedItem, null) as String == "MFGMiscLabor")
                         {
                             worksheet.Cells[6, 10].Value = "total mfg time";
-                            valid = "MFGMiscLabor";
+                            laborMarker = "MFGMiscLabor";
 
                             SetStyleYellow(worksheet.Cells[6, 10]);
                         }
 
                         // fill the value for labor
-                        if (count == 9 && valid != null)
+                        if (count == 9 && laborMarker != null)
                         {
-                            if (valid == "MFGMullion")
+                            if (laborMarker == "MFGMullion")
                             {
-                                worksheet.Cells[1, 11].Value = prop.GetValue(contender, null);
+                                worksheet.Cells[1, 11].Value = prop.GetValue(calculatedItem, null);
                                 SetStyleGray(worksheet.Cells[1, 11]);
                                 SetStyleNumber(worksheet.Cells[1, 11]);
                             }
 
-                            if (valid == "MFGFrame")
+                            if (laborMarker == "MFGFrame")
                             {
-                                worksheet.Cells[2, 11].Value = prop.GetValue(contender, null);
+                                worksheet.Cells[2, 11].Value = prop.GetValue(calculatedItem, null);
                                 SetStyleGray(worksheet.Cells[2, 11]);
                                 SetStyleNumber(worksheet.Cells[2, 11]);
                             }
 
-                            if (valid == "MFGGlazing")
+                            if (laborMarker == "MFGGlazing")
                             {
-                                worksheet.Cells[3, 11].Value = prop.GetValue(contender, null);
+                                worksheet.Cells[3, 11].Value = prop.GetValue(calculatedItem, null);
                                 SetStyleGray(worksheet.Cells[3, 11]);
                                 SetStyleNumber(worksheet.Cells[3, 11]);
                             }
 
-                            if (valid == "MFG4")
+                            if (laborMarker == "MFG4")
                             {
-                                worksheet.Cells[4, 11].Value = prop.GetValue(contender, null);
+                                worksheet.Cells[4, 11].Value = prop.GetValue(calculatedItem, null);
                                 SetStyleGray(worksheet.Cells[4, 11]);
                                 SetStyleNumber(worksheet.Cells[4, 11]);
                             }
 
-                            if (valid == "MFG5")
+                            if (laborMarker == "MFG5")
                             {
-                                worksheet.Cells[5, 11].Value = prop.GetValue(contender, null);
+                                worksheet.Cells[5, 11].Value = prop.GetValue(calculatedItem, null);
                                 SetStyleGray(worksheet.Cells[5, 11]);
                                 SetStyleNumber(worksheet.Cells[5, 11]);
                             }
 
-                            if (valid == "MFGMiscLabor")
+                            if (laborMarker == "MFGMiscLabor")
                             {
-                                worksheet.Cells[6, 11].Value = prop.GetValue(contender, null);
+                                worksheet.Cells[6, 11].Value = prop.GetValue(calculatedItem, null);
                                 SetStyleGray(worksheet.Cells[6, 11]);
                                 SetStyleNumber(worksheet.Cells[6, 11]);
                             }
@@ -395,13 +395,13 @@ namespace TorriLio
                         // fill the percent
                         if (count == 11)
                         {
-                            double cost = Convert.ToDouble(prop.GetValue(contender, null)) / cp.ListPrice * 100;
+                            double cost = Convert.ToDouble(prop.GetValue(calculatedItem, null)) / cp.ListPrice * 100;
                             worksheet.Cells[rowIndexSecond, 13].Value = cost;
                             SetStyleGray(worksheet.Cells[rowIndexSecond, 13]);
                             SetStyleNumber(worksheet.Cells[rowIndexSecond, 13]);
                         }
 
-                        worksheet.Cells[rowIndexSecond, colIndexSecond].Value = prop.GetValue(contender, null);
+                        worksheet.Cells[rowIndexSecond, colIndexSecond].Value = prop.GetValue(calculatedItem, null);
 
                         // iterate
                         SetStyleColumns(worksheet.Cells[rowIndexSecond, colIndexSecond], colIndexSecond);

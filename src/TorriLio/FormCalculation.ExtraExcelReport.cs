@@ -194,15 +194,15 @@ namespace TorriLio
                     
 					// One slot per category row, 0 to 15. This must equal the number of labels
 					// written above.
-					int forCounter = 16;
+					int categoryCount = 16;
 					
 					// Per row, rCosts is cost, rPaxs a fixed ratio text, rList list price and
 					// rNetExws sale price. rSaleList and the Extra arrays fill the labour columns.
 					// Numbers start at zero and strings at null, and the loop below reads null as
 					// "not set".
-					double[] rCosts = new double[forCounter];
-					string[] rPaxs = new string[forCounter];
-					double[] rList = new double[forCounter];
+					double[] rCosts = new double[categoryCount];
+					string[] rPaxs = new string[categoryCount];
+					double[] rList = new double[categoryCount];
 					
 					double rDiscountMarkup = cp.DiscountMarkup;
 					string rDiscountMarkupsymbol = "";
@@ -214,20 +214,20 @@ namespace TorriLio
 					else
 						rDiscountMarkupsymbol = "+";
 					
-					string[] rDiscountMarkups = new string[forCounter];
-					double[] rNetExws = new double[forCounter];
-					double[] rSaleList = new double[forCounter];
+					string[] rDiscountMarkups = new string[categoryCount];
+					double[] rNetExws = new double[categoryCount];
+					double[] rSaleList = new double[categoryCount];
 					
-					Int32[] rExtraNumbs = new Int32[forCounter];
-					Int32[] rExtraDays = new Int32[forCounter];
-					double[] rExtraTotals = new double[forCounter];
+					Int32[] rExtraNumbs = new Int32[categoryCount];
+					Int32[] rExtraDays = new Int32[categoryCount];
+					double[] rExtraTotals = new double[categoryCount];
 					
 					// Each item is added to one category row by its type, which its product code
 					// may override. An item whose type matches none of the branches below is left
 					// out of every row and of the total cost.
 					foreach (CalculatedItem item in cp.CalculatedItems) {
 						
-						CalculatedItemType t_itemtype = item.ItemType;
+						CalculatedItemType itemType = item.ItemType;
 						string pc = item.ProductCode;
 						// ProductCode is read before any check, so it must not be null.
 						int lengthPc = item.ProductCode.Length;
@@ -235,48 +235,48 @@ namespace TorriLio
 						// Prefix match, ignoring case, but the code must be longer than the
 						// prefix. A code that is exactly "GLAZING" keeps its own type.
 						if (lengthPc > 7 && pc.Substring(0, 7).ToUpper(CultureInfo.InvariantCulture) == "GLAZING") {
-							t_itemtype = CalculatedItemType.Glazing;
+							itemType = CalculatedItemType.Glazing;
 						}
 
 						// Checked after Glazing, so when more than one rule matches, the later one
 						// wins. All three glazing-related types land in row 2 anyway.
 						if (lengthPc > 11 && (pc.Substring(0, 11).ToUpper(CultureInfo.InvariantCulture) == "NANOCOATING")) {
-							t_itemtype = CalculatedItemType.NanoCoating;
+							itemType = CalculatedItemType.NanoCoating;
 						}
 
 						if (lengthPc > 12 && (pc.Substring(0, 12).ToUpper(CultureInfo.InvariantCulture) == "ARGONFILLING")) {
-							t_itemtype = CalculatedItemType.ArgonFilling;
+							itemType = CalculatedItemType.ArgonFilling;
 						}
 
 						// The MFG codes match exactly and with case, unlike the prefixes above.
 						if (pc == "MFGMullion") {
-							t_itemtype = CalculatedItemType.MFGMullion;
+							itemType = CalculatedItemType.MFGMullion;
 						}
 
 						if (pc == "MFGFrame") {
-							t_itemtype = CalculatedItemType.MFGFrame;
+							itemType = CalculatedItemType.MFGFrame;
 						}
 
 						if (pc == "MFGGlazing") {
-							t_itemtype = CalculatedItemType.MFGGlazing;
+							itemType = CalculatedItemType.MFGGlazing;
 						}
 
 						if (pc == "MFG4") {
-							t_itemtype = CalculatedItemType.MFG4;
+							itemType = CalculatedItemType.MFG4;
 						}
 
 						if (pc == "MFG5") {
-							t_itemtype = CalculatedItemType.MFG5;
+							itemType = CalculatedItemType.MFG5;
 						}
 
 						if (pc == "MFGMiscLabor") {
-							t_itemtype = CalculatedItemType.MFGMiscLabor;
+							itemType = CalculatedItemType.MFGMiscLabor;
 						}
 						
 						// Cost is unit price times length or count, list is the item's
 						// CalculatedCost, and sale applies the percentage to list. With a list of
 						// 1000 and 15%, a discount gives 850 and a markup gives 1150.
-						if (t_itemtype == CalculatedItemType.RailOrHeightOrWidth) {
+						if (itemType == CalculatedItemType.RailOrHeightOrWidth) {
 							rCosts[0] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[0] += item.CalculatedCost;
 							rDiscountMarkups[0] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -286,7 +286,7 @@ namespace TorriLio
 								rNetExws[0] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
 
-						if (t_itemtype == CalculatedItemType.Accesory) {
+						if (itemType == CalculatedItemType.Accesory) {
 							rCosts[1] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[1] += item.CalculatedCost;
 							rDiscountMarkups[1] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -296,7 +296,7 @@ namespace TorriLio
 								rNetExws[1] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
 						
-						if (t_itemtype == CalculatedItemType.Glazing) {
+						if (itemType == CalculatedItemType.Glazing) {
 							rCosts[2] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[2] += item.CalculatedCost;
 							rDiscountMarkups[2] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -307,7 +307,7 @@ namespace TorriLio
 						}
 						
 						// Argon filling and nano coating share row 2 with glazing.
-						if (t_itemtype == CalculatedItemType.ArgonFilling) {
+						if (itemType == CalculatedItemType.ArgonFilling) {
 							rCosts[2] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[2] += item.CalculatedCost;
 							rDiscountMarkups[2] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -317,7 +317,7 @@ namespace TorriLio
 								rNetExws[2] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
 						
-						if (t_itemtype == CalculatedItemType.NanoCoating) {
+						if (itemType == CalculatedItemType.NanoCoating) {
 							rCosts[2] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[2] += item.CalculatedCost;
 							rDiscountMarkups[2] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -327,7 +327,7 @@ namespace TorriLio
 								rNetExws[2] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
 						
-						if (t_itemtype == CalculatedItemType.Electrical) {
+						if (itemType == CalculatedItemType.Electrical) {
 							rCosts[3] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[3] += item.CalculatedCost;
 							rDiscountMarkups[3] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -339,7 +339,7 @@ namespace TorriLio
 						
 						// Mullion, frame, MFG4, MFG5 and misc labour all feed row 5. Only
 						// MFGGlazing has its own row, 6.
-						if (t_itemtype == CalculatedItemType.MFGMullion) {
+						if (itemType == CalculatedItemType.MFGMullion) {
 							rCosts[5] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[5] += item.CalculatedCost;
 							rDiscountMarkups[5] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -348,7 +348,7 @@ namespace TorriLio
 							else
 								rNetExws[5] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
-						if (t_itemtype == CalculatedItemType.MFGFrame) {
+						if (itemType == CalculatedItemType.MFGFrame) {
 							rCosts[5] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[5] += item.CalculatedCost;
 							rDiscountMarkups[5] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -357,7 +357,7 @@ namespace TorriLio
 							else
 								rNetExws[5] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
-						if (t_itemtype == CalculatedItemType.MFGGlazing) {
+						if (itemType == CalculatedItemType.MFGGlazing) {
 							rCosts[6] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[6] += item.CalculatedCost;
 							rDiscountMarkups[6] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -366,7 +366,7 @@ namespace TorriLio
 							else
 								rNetExws[6] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
-						if (t_itemtype == CalculatedItemType.MFG4) {
+						if (itemType == CalculatedItemType.MFG4) {
 							rCosts[5] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[5] += item.CalculatedCost;
 							rDiscountMarkups[5] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -375,7 +375,7 @@ namespace TorriLio
 							else
 								rNetExws[5] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
-						if (t_itemtype == CalculatedItemType.MFG5) {
+						if (itemType == CalculatedItemType.MFG5) {
 							rCosts[5] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[5] += item.CalculatedCost;
 							rDiscountMarkups[5] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -384,7 +384,7 @@ namespace TorriLio
 							else
 								rNetExws[5] += item.CalculatedCost * ((100 + rDiscountMarkup) / 100);
 						}
-						if (t_itemtype == CalculatedItemType.MFGMiscLabor) {
+						if (itemType == CalculatedItemType.MFGMiscLabor) {
 							rCosts[5] += item.CalculatedUnitPrice * item.CalculatedUnitLengthOrCount;
 							rList[5] += item.CalculatedCost;
 							rDiscountMarkups[5] = rDiscountMarkupsymbol + Math.Round(rDiscountMarkup, 0, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture) + "%";
@@ -465,7 +465,7 @@ namespace TorriLio
 
 					
 					// Writes the 16 category rows, starting at row 14.
-					for (var j = 0; j < forCounter; j++) {
+					for (var j = 0; j < categoryCount; j++) {
 						
 						string prc = "1";
 						string prmk = "-";
@@ -544,7 +544,7 @@ namespace TorriLio
 					
 					// Skips past the category rows and leaves row 30 empty, so the totals start at
 					// row 31.
-					s = s + forCounter;
+					s = s + categoryCount;
 					s++;
 
 					// Sums all 16 cost slots. That includes design, packing, export documents,
