@@ -409,7 +409,7 @@ namespace TorriLio
                 // bays. For example, a 5.099 m length on RRG75 gives 3 / 4 × 5.099 = 3.82 m, which
                 // is under 4.8384. The comparison is strict, so a value equal to the limit is
                 // rejected.
-                var movingTravelDistance = ((double)movingPanelCount) / ((double)movingBayCount) * travelDistance;
+                var movingTravelDistance = (double)movingPanelCount / movingBayCount * travelDistance;
                 var allowedTravelDistanceLimit = 4.8384;
                 bool isTravelDistanceOk = false;
                 Console.WriteLine("checking travel distance");

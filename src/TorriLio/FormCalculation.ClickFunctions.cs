@@ -170,7 +170,7 @@ namespace TorriLio
 
             // Share of the diagonal length that the panels travel. For example, RRG75 with a 5 m
             // diagonal gives 3/4 × 5 = 3.75 m.
-            double travelDistance = ((double)movCount / (double)onePanelBayCount) * spanE;
+            double travelDistance = ((double)movCount / onePanelBayCount) * spanE;
 
             // In metres. Tubular motors are tried only when travelDistance is strictly below this
             // limit; otherwise the search goes straight to normal motors.
@@ -228,12 +228,12 @@ namespace TorriLio
                         // The loop variable here is panels in total (bays × panels per bay). It is
                         // not the movingPanelCount parameter of the friction checks, which
                         // receives movCount.
-                        int movingPanelCount = (int)inputBayCount.Value * onePanelBayCount;
+                        int movingPanelCount = inputBayCount.Value * onePanelBayCount;
 
                         // Area per panel in m²: diagonal × width / 1000, divided across all
                         // panels. For example, 5 m × 6000 mm over 12 panels gives 2.5 m². The
                         // checks multiply frameMass by 9.81, so they treat it as kilograms.
-                        double onePanelArea = ((double)spanE * (double)inputWidth.Value / 1000.0) / movingPanelCount;
+                        double onePanelArea = (spanE * inputWidth.Value / 1000.0) / movingPanelCount;
                         double frameMass = GlazingUnitWeight * onePanelArea;
 
                         double motorsForce = 0.0, forceRequired = 0.0;
@@ -309,9 +309,9 @@ namespace TorriLio
                             maxBaysPerMotor = inputBayCount.Value / i + 1;
                         }
 
-                        int movingPanelCount = (int)inputBayCount.Value * onePanelBayCount;
+                        int movingPanelCount = inputBayCount.Value * onePanelBayCount;
 
-                        double onePanelArea = ((double)spanE * (double)inputWidth.Value/1000.0) / movingPanelCount;
+                        double onePanelArea = (spanE * inputWidth.Value/1000.0) / movingPanelCount;
                         double frameMass = GlazingUnitWeight * onePanelArea;
 
                         double motorsForce = 0.0, forceRequired = 0.0;

@@ -24,8 +24,6 @@ namespace TorriLio
         /// </summary>
         private void WriteExcelReport(CalculationProperties cp, String fullFileName)
         {
-            String filePath = fullFileName;
-
             using (ExcelPackage excelPackage = new ExcelPackage())
             {
                 excelPackage.Workbook.Properties.Author = "Obvibex";
@@ -425,9 +423,9 @@ namespace TorriLio
                 SetStyleYellow(worksheet.Cells[rowIndexSecond, colIndexSecond + 1]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 1]);
 
-                // The casts force floating-point division so small costs do not truncate to 0. For
-                // example, 1200 / 48000 * 100 = 2.5.
-                double recipeSum = System.Convert.ToDouble(cp.RecipeSum) / (double)cp.ListPrice * 100;
+                // Each summary percent is the value's share of the list price. For example, 1200 /
+                // 48000 * 100 = 2.5.
+                double recipeSum = cp.RecipeSum / cp.ListPrice * 100;
                 worksheet.Cells[rowIndexSecond, colIndexSecond + 2].Value = recipeSum;
                 SetStyleGray(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
@@ -440,7 +438,7 @@ namespace TorriLio
                 SetStyleYellow(worksheet.Cells[rowIndexSecond, colIndexSecond + 1]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 1]);
 
-                double designCost = System.Convert.ToDouble(cp.DesignCost) / (double)cp.ListPrice * 100;
+                double designCost = cp.DesignCost / cp.ListPrice * 100;
                 worksheet.Cells[rowIndexSecond, colIndexSecond + 2].Value = designCost;
                 SetStyleGray(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
@@ -453,7 +451,7 @@ namespace TorriLio
                 SetStyleYellow(worksheet.Cells[rowIndexSecond, colIndexSecond + 1]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 1]);
 
-                double spareFrmGlzCost = System.Convert.ToDouble(cp.SpareFrmGlzCost) / (double)cp.ListPrice * 100;
+                double spareFrmGlzCost = cp.SpareFrmGlzCost / cp.ListPrice * 100;
                 worksheet.Cells[rowIndexSecond, colIndexSecond + 2].Value = spareFrmGlzCost;
                 SetStyleGray(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
@@ -469,7 +467,7 @@ namespace TorriLio
 
                 // This is always 100 for a non-zero list price. It gives the column its reference
                 // value.
-                double listPrice = System.Convert.ToDouble(cp.ListPrice) / (double)cp.ListPrice * 100;
+                double listPrice = cp.ListPrice / cp.ListPrice * 100;
                 worksheet.Cells[rowIndexSecond, colIndexSecond + 2].Value = listPrice;
                 SetStyleGray(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
                 SetStyleNumber(worksheet.Cells[rowIndexSecond, colIndexSecond + 2]);
@@ -612,7 +610,7 @@ namespace TorriLio
                 // File.WriteAllBytes replaces an existing file, and any IO error reaches the
                 // caller because nothing here catches it.
                 var excelBytes = excelPackage.GetAsByteArray();
-                File.WriteAllBytes(filePath, excelBytes);
+                File.WriteAllBytes(fullFileName, excelBytes);
             }
         } // end of FormCalculation.WriteExcelReport()
     } // end of class FormCalculation

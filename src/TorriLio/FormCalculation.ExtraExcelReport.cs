@@ -31,8 +31,6 @@ namespace TorriLio
 			// disposes it even if a write throws.
 			using (ExcelPackage package = new ExcelPackage())
 			{
-				string fname = fileName;
-				
 				package.Workbook.Properties.Author = "Obvibex";
 				package.Workbook.Properties.Title = "Retractable Roof Extra Report";
 				
@@ -901,10 +899,10 @@ namespace TorriLio
 					oSheet.Column(1).Width = 2.1;
 					oSheet.Column(2).Width = 53;
 
-					// WriteAllBytes creates the file at fname, or overwrites it if it already
+					// WriteAllBytes creates the file at fileName, or overwrites it if it already
 					// exists.
 					Byte[] bin = package.GetAsByteArray();
-					File.WriteAllBytes(fname, bin);
+					File.WriteAllBytes(fileName, bin);
 			}
 		}
 	}
