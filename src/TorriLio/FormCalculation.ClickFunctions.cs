@@ -718,8 +718,8 @@ namespace TorriLio
             // Only the top level of the Obvibex folder under the roaming application data is
             // searched, for both .rr and .rrc files. GetFiles throws if that folder does not
             // exist.
-            string[] filePaths = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Obvibex", "*.rr", SearchOption.TopDirectoryOnly);
-            string[] filePaths2 = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Obvibex", "*.rrc", SearchOption.TopDirectoryOnly);
+            string[] filePaths = Directory.GetFiles(ReportsFolder, "*.rr", SearchOption.TopDirectoryOnly);
+            string[] filePaths2 = Directory.GetFiles(ReportsFolder, "*.rrc", SearchOption.TopDirectoryOnly);
             int lengthBefore = filePaths.Length;
             // Puts the .rrc paths after the .rr paths in one array.
             Array.Resize<string>(ref filePaths, lengthBefore + filePaths2.Length);
